@@ -4,12 +4,12 @@ public class menu_manager : MonoBehaviour {
 	private bool isMusicPlaying;
 	public GameObject updatesReverseBtn;
 	public GameObject Ratebutton;
-	private dfButton _updatesReversBtn;
+	private dfButton _musicButton;
 	
 	// Use this for initialization
 	private void Start () 
 	{
-		_updatesReversBtn = updatesReverseBtn.GetComponent<dfButton>();
+		_musicButton = updatesReverseBtn.GetComponent<dfButton>();
 		// A missing key reads as 0, so music starts on by default. The stored value is 0 for on
 		// and 1 for off.
 		if (PlayerPrefs.GetInt("Music") == 0)
@@ -46,13 +46,13 @@ public class menu_manager : MonoBehaviour {
 	{
 		if (isMusicPlaying == true)
 		{
-			_updatesReversBtn.BackgroundSprite = "Sound On";
+			_musicButton.BackgroundSprite = "Sound On";
 			PlayerPrefs.SetInt("Music", 0);
 			audio.Play();
 		}
 		else
 		{
-			_updatesReversBtn.BackgroundSprite = "Sound Off";
+			_musicButton.BackgroundSprite = "Sound Off";
 			PlayerPrefs.SetInt("Music", 1);
 			audio.Stop();
 		}
